@@ -1,0 +1,17 @@
+using ThesisApp.Properties;
+using Xunit;
+
+namespace ThesisApp.Tests {
+    
+    public class SettingsTests {
+        
+        [Fact]
+        public void DefaultIsOneSynchronizedInstanceThatSavesAndReloads() {
+            Settings settings = Settings.Default;
+            Assert.Same(settings, Settings.Default);
+            Assert.True(settings.IsSynchronized);
+            settings.Save();
+            settings.Reload();
+        }
+    }
+}
